@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication14
+{
+    public partial class App : Application
+    {
+    }
+}
