@@ -15,7 +15,7 @@ namespace WpfApplication14
         public MainWindow()
         {
             InitializeComponent();
-            this.lb.ItemsSource = Enumerable.Range(0, 10).Select(i => i);
+            this.lb.ItemsSource = Enumerable.Range(0, 10);
 
             // Passing true runs this even when the entry's content has already marked the press
             // handled, so such clicks still select.
